@@ -1,0 +1,9 @@
+namespace MileLio.Commons.Utils
+{
+    public enum MessageConfirmationResult
+    {
+        YES,
+        NO,
+        CANCEL
+    }
+}

@@ -1,0 +1,11 @@
+namespace MileLio.Commons.Utils
+{
+    public enum SearchMode
+    {
+        STARTWITH,
+        ENDWITH,
+        CONTAINS,
+        EQUALS
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TemporalidadProducto
+    {
+        MODA_CONTINUO,
+        BASICO,
+        MODA
+    }
+}

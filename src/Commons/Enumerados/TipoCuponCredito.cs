@@ -1,0 +1,10 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TipoCuponCredito
+    {
+        ONLINE,
+        OFFLINE,
+        MANUAL,
+        SISTEMA_EXTERNO
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Controls;
+using MileLio.Commons.Resources;
+
+namespace MileLio.Commons.Utils
+{
+    public enum TipoDestinatarioMensaje
+    {
+        USUARIO,
+        SUCURSAL,
+        AREA_SUCURSAL,
+        EMPRESA
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TipoFuncion
+    {
+        ADD,
+        EDIT,
+        REMOVE,
+        QUERY,
+    }
+}

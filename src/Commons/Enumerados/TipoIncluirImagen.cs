@@ -1,0 +1,12 @@
+using System.Windows;
+using System.Windows.Controls;
+using MileLio.Commons.Resources;
+
+namespace MileLio.Commons.Utils
+{
+    public enum TipoIncluirImagen
+    {
+        NO,THUMBNAIL,COMPLETA
+    }
+
+}

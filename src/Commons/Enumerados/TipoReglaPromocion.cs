@@ -1,0 +1,11 @@
+using System.Windows;
+using System.Windows.Controls;
+using MileLio.Commons.Resources;
+
+namespace MileLio.Commons.Utils
+{
+    public enum TipoReglaPromocion
+    {
+        REGALO,DESCUENTO
+    }
+}

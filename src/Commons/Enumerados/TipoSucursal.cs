@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+using MileLio.Commons.Resources;
+
+namespace MileLio.Commons.Utils
+{
+    public enum TipoSucursal
+    {
+        EXCLUSIVO,
+        OTRO,
+        OUTLET,
+        MULTIMARCA
+    }
+}

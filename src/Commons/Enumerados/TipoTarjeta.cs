@@ -1,0 +1,13 @@
+using System.Windows;
+using System.Windows.Controls;
+using MileLio.Commons.Resources;
+
+
+namespace MileLio.Commons.Utils
+{
+    public enum TipoTarjeta
+    {
+        CREDITO,
+        DEBITO
+    }
+}

@@ -1,0 +1,7 @@
+namespace MileLio.Commons.Interfaces
+{
+    public enum GadgetType
+    {
+        SERVER, BRANCH, BOTH
+    }
+}

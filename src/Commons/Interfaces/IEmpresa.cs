@@ -1,0 +1,9 @@
+namespace MileLio.Commons.Interfaces
+{
+    public interface IEmpresa
+    {
+        long ID { get; }
+        string Codigo { get; }
+        string Nombre { get; }
+    }
+}

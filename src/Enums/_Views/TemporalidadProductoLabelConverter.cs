@@ -1,0 +1,24 @@
+using System.Windows;
+using System.Windows.Markup;
+using MileLio.Commons.Properties;
+
+
+namespace MileLio.Commons.Utils
+{
+    public class TemporalidadProductoLabelConverter : EnumLabelConverter
+    {
+        public static readonly TemporalidadProducto[] Values = { TemporalidadProducto.MODA_CONTINUO, TemporalidadProducto.BASICO, TemporalidadProducto.MODA };
+
+        private static readonly string[] labels = { Enums.TemporalidadProducto_MODA_CONTINUO, Enums.TemporalidadProducto_BASICO, Enums.TemporalidadProducto_MODA };
+
+        public override string[] Labels
+        {
+            get
+            {
+                return labels;
+            }
+        }
+
+    }
+
+}

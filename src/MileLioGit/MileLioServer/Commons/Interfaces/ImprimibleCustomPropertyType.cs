@@ -1,0 +1,9 @@
+namespace MileLio.Commons.Interfaces
+{
+    public enum ImprimibleCustomPropertyType
+    {
+        INT,
+        STRING,
+        BOOLEAN
+    }
+}

@@ -1,0 +1,18 @@
+using MileLio.Commons.Utils;
+using System;
+using MileLio.Commons.Properties;
+using System.Windows.Controls;
+using System.Windows;
+
+namespace MileLio.Commons
+{
+    public class TipoDireccionLabelConverter : EnumLabelConverter
+    {
+        public static readonly TipoDireccion[] Values = new TipoDireccion[] { TipoDireccion.ENVIO, TipoDireccion.FACTURACION };
+        private static readonly string[] labels = new string[] { Enums.TipoDireccion_ENVIO, Enums.TipoDireccion_FACTURACION };
+        public override String[] Labels
+        {
+            get { return labels; }
+        }
+    }
+}
