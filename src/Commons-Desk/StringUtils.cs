@@ -151,7 +151,7 @@ namespace MileLio.Commons.Utils
             if (str.Length > maxLength)
             {
                 if (trauncateEnd)
-                    return str.Substring(0, maxLength - 1);
+                    return str.Substring(0, maxLength);
                 else
                     return str.Substring(str.Length - maxLength);
             }

@@ -38,6 +38,9 @@ namespace MileLio.Commons.Utils
     public const string GRID_CONTROL_LAYOUT = "GridcontrolLayout_";
     public const string LOG_ERROR_ID = "LogErrorID";
     public const string ARQUEO_CAJA_VALORES = "ArqueoCajaValores";
+    public const string ES_PC_DESARROLLO = "EsPCDesarrollo";
+    public const string ES_PC_TESTING = "EsPCTesting";
+    public const string MAIL_SOPORTE = "MailSoporte";
 
     #endregion
 

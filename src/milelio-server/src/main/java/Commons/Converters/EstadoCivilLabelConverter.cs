@@ -1,5 +1,6 @@
 using System;
 using MileLio.Commons.Properties;
+using MileLio.Commons.Utils;
 using System.Windows;
 using System.Windows.Controls;
 
