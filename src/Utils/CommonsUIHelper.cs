@@ -1,5 +1,7 @@
+using System.IO;
 using System.Windows;
 using System.Windows.Media;
+using System.Windows.Media.Imaging;
 
 namespace MileLio.Commons.Utils
 {
@@ -28,6 +30,26 @@ namespace MileLio.Commons.Utils
     public static T FindAncestor<T>(this UIElement obj) where T : class
     {
       return FindAncestor<T>(obj as DependencyObject);
+    }
+
+    /// <summary>
+    /// La imagen de System.Drawing como BitmapSource de WPF
+    /// </summary>
+    public static BitmapSource ToBitmapSource(this System.Drawing.Bitmap bitmap)
+    {
+      using (MemoryStream stream = new MemoryStream())
+      {
+        bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+        stream.Position = 0;
+
+        BitmapImage image = new BitmapImage();
+        image.BeginInit();
+        image.CacheOption = BitmapCacheOption.OnLoad;
+        image.StreamSource = stream;
+        image.EndInit();
+        image.Freeze();
+        return image;
+      }
     }
   }
 }

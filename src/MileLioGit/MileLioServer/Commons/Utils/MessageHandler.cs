@@ -56,7 +56,7 @@ namespace MileLio.Commons.Utils
         /// <summary>
         /// Muestra un mensaje de error
         /// </summary>
-        public static void ShowErrorMessage(Window owner, string msg, WaitCursorHelper waitCursor, string additionalInfo = null)
+        public static void ShowErrorMessage(Window owner, string msg, WaitCursorHelper waitCursor = null, string additionalInfo = null)
         {
             if (owner == null)
                 owner = GetActiveWindow();

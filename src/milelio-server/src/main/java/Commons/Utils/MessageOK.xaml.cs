@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using MileLio.Commons.Properties;
+using MileLio.Commons.Resources;
 
 namespace MileLio.Commons.Utils
 {
