@@ -6,6 +6,7 @@ using System.Net.Mail;
 using System.Net.Sockets;
 using System.Threading;
 using MileLio.Common.Utils;
+using MileLio.Commons.Utils;
 using Xunit;
 
 namespace MileLio.Commons.Tests
@@ -58,14 +59,27 @@ namespace MileLio.Commons.Tests
             StartServer();
 
             MailUtils.SendMailToSupport("Detalle del error", "ExRep 42", false);
-            MailUtils.SendMailToSupport("Recurso faltante", "Resource not Found", true);
 
-            string[] messages = WaitForMessages(2);
-            string sync = messages.Single(m => m.Contains("Subject: ExRep 42"));
-            Assert.Contains("From: errores@milelio.test", sync);
-            Assert.Contains("To: soporte@milelio.test", sync);
-            Assert.Contains("Detalle del error", sync);
-            Assert.Contains(messages, m => m.Contains("Subject: Resource not Found") && m.Contains("Recurso faltante"));
+            string mail = WaitForMessages(1).Single();
+            Assert.Contains("Subject: ExRep 42", mail);
+            Assert.Contains("From: errores@milelio.test", mail);
+            Assert.Contains("To: soporte@milelio.test", mail);
+            Assert.Contains("Detalle del error", mail);
+        }
+
+        [Fact]
+        public void AResourceFoundNowhereIsLoggedAndMailedInTheBackground()
+        {
+            StartServer();
+            string property = "NoExiste" + Guid.NewGuid().ToString("N");
+
+            Assert.Equal("", ResourceHelper.GetPropertyDisplayName("Sucursal", property));
+
+            string msg = "***** NO SE ENCONTRO: Property_" + property + " ni Sucursal_" + property + " en EntityFields";
+            Assert.Contains(msg, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MileLio.log")));
+            string mail = WaitForMessages(1).Single();
+            Assert.Contains("Subject: Resource not Found", mail);
+            Assert.Contains(msg, mail);
         }
 
         [Fact]
@@ -73,11 +87,13 @@ namespace MileLio.Commons.Tests
         {
             Assert.Throws<SmtpException>(() => MailUtils.SendMailToSupport("cuerpo", "sin servidor", false));
 
-            MailUtils.SendMailToSupport("cuerpo", "sin servidor en segundo plano", true);
             string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MileLio.log");
-            for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains("SmtpException")); i++)
+            LogHelper.LogMessage("Antes del envío en segundo plano");
+            int logLength = File.ReadAllText(log).Length;
+            MailUtils.SendMailToSupport("cuerpo", "sin servidor en segundo plano", true);
+            for (int i = 0; i < 100 && !File.ReadAllText(log).Substring(logLength).Contains("SmtpException"); i++)
                 Thread.Sleep(100);
-            Assert.Contains("SmtpException", File.ReadAllText(log));
+            Assert.Contains("SmtpException", File.ReadAllText(log).Substring(logLength));
         }
     }
 }

@@ -38,7 +38,7 @@ namespace MileLio.Commons.Exceptions
     {
         public EntityNotFoundException(Type entityType, long id)
             : base(
-                string.Format(MileLio.Commons.Properties.ExceptionsMsgs.entityNotExists, ResourceHelper.GetEntytyDisplayName(entityType), id),
+                string.Format(MileLio.Commons.Properties.ExceptionsMsgs.entityNotExists, ResourceHelper.GetEntytyDisplayName(entityType.Name), id),
                 ExceptionType.ENTITY_NOT_FOUND
                 )
         {

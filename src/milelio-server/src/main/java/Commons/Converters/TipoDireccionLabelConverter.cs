@@ -9,7 +9,7 @@ namespace MileLio.Commons
     public class TipoDireccionLabelConverter : EnumLabelConverter
     {
         public static readonly TipoDireccion[] Values = new TipoDireccion[] { TipoDireccion.ENVIO, TipoDireccion.FACTURACION };
-        private static readonly string[] labels = new string[] { Enums.TipoDireccion_ENVIO, Enums.TipoDireccion_FACTURACION };
+        private static readonly string[] labels = new string[] { Enums.TipoDireccion_FACTURACION, Enums.TipoDireccion_ENVIO };
         public override String[] Labels
         {
             get { return labels; }
