@@ -60,6 +60,15 @@ namespace MileLio.Commons.Tests
         }
 
         [Fact]
+        public void OtherBusinessExceptionsFormatTheirMessages()
+        {
+            var timeOut = new TimeOutException(new TimeoutException(), "Consulta de stock");
+            Assert.Equal("Se agotó el tiempo de espera de la operación. Consulta de stock", timeOut.Message);
+            Assert.Equal(ExceptionType.ERROR, timeOut.ExceptionType);
+            Assert.Equal("Cotización no definida para moneda USD en la Fecha Centro", new CotizacionMonedaNotFoundException("USD", "Centro").Message);
+        }
+
+        [Fact]
         public void PropertyNamesFallBackToPropertyThenEntityNames()
         {
             Assert.Equal("Prefijo numeracion", ResourceHelper.GetPropertyDisplayName("Sucursal", "PrefijoNumeracion"));
