@@ -105,7 +105,7 @@ namespace MileLio.Commons.Utils
 
             try
             {
-                var pass = connectionStr.Substring(connectionStr.IndexOf(key));
+                var pass = (connectionStr + ";").Substring(connectionStr.IndexOf(key));
                 pass = pass.Substring(key.Length, pass.IndexOf(";") - key.Length);
                 return pass;
             }
@@ -360,7 +360,7 @@ namespace MileLio.Commons.Utils
         public static decimal? GetDecimalTokenFromOrderedFields(this string[] array, List<string> orderedFields, string fieldName, bool required)
         {
             var str = array.GetStringTokenFromOrderedFields(orderedFields, fieldName, required);
-            if (str == null)
+            if (str.IsNullOrWhiteSpace())
                 return null;
 
             // elimino signo $
@@ -370,7 +370,7 @@ namespace MileLio.Commons.Utils
         public static long? GetLongTokenFromOrderedFields(this string[] array, List<string> orderedFields, string fieldName, bool required)
         {
             var str = array.GetStringTokenFromOrderedFields(orderedFields, fieldName, required);
-            if (str == null)
+            if (str.IsNullOrWhiteSpace())
                 return null;
 
             // elimino signo $
@@ -380,7 +380,7 @@ namespace MileLio.Commons.Utils
         public static bool? GetBooleanTokenFromOrderedFields(this string[] array, List<string> orderedFields, string fieldName, bool required)
         {
             var str = array.GetStringTokenFromOrderedFields(orderedFields, fieldName, required);
-            if (str == null)
+            if (str.IsNullOrWhiteSpace())
                 return null;
 
             return str.GetBoolean();

@@ -272,9 +272,9 @@ namespace MileLio.Commons.Utils
       dwCount = szString.Length;
       // Convert the szString to an unmanaged string.
       pBytes = Marshal.StringToCoTaskMemAnsi(szString);
-      SendBytesToPrinter(printerName, pBytes, dwCount);
+      bool success = SendBytesToPrinter(printerName, pBytes, dwCount);
       Marshal.FreeCoTaskMem(pBytes);
-      return true;
+      return success;
     }
     
     public static Tuple<IntPtr, int> GetBytesForPrinter(String printerName, String szString)
@@ -319,7 +319,7 @@ namespace MileLio.Commons.Utils
 
       DOCINFOA di = new DOCINFOA();
 
-      bool success = true; // Asume que va a tener éxito al principio
+      bool success = false; // Asume que falla, salvo que logre imprimir
 
       di.pDocName = "MileLio Document";
       di.pDataType = "RAW";

@@ -34,6 +34,7 @@ namespace MileLio.Commons.Tests
             Assert.Equal(new DateTime(2024, 3, 5), DateTimeUtil.ParseDayMonthYear("05/03/2024"));
             Assert.Equal(new DateTime(2024, 3, 5), DateTimeUtil.ParseDayMonthYear("05/03/24"));
             Assert.Equal(new DateTime(2024, 3, 5, 9, 15, 0), DateTimeUtil.ParseDayMonthYear("05/03/2024 9:15:00"));
+            Assert.Equal(new DateTime(2024, 3, 5, 15, 30, 0), DateTimeUtil.ParseDayMonthYear("05/03/2024 15:30:00"));
             Assert.Null(DateTimeUtil.ParseDayMonthYear(" "));
             Assert.Throws<FormatException>(() => DateTimeUtil.ParseDayMonthYear("2024-03-05"));
         }

@@ -57,6 +57,8 @@ namespace MileLio.Commons.Tests
             string file = printer + ".raw";
             File.WriteAllText(file, "x");
             Assert.False(RawPrinterHelper.SendFileToPrinter(Path.Combine(printer, "no-existe"), file));
+            Assert.False(RawPrinterHelper.SendLineToPrinter(Path.Combine(printer, "no-existe"), "x"));
+            Assert.False(RawPrinterHelper.PrintLines(Path.Combine(printer, "no-existe"), new List<RawPrintLine> { new RawPrintLine("x") }));
             File.Delete(file);
         }
     }

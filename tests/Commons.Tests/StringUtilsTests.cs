@@ -35,6 +35,9 @@ namespace MileLio.Commons.Tests
             Assert.Equal(15m, line.GetDecimalTokenFromOrderedFields(campos, "Precio", true));
             Assert.True(line.GetBooleanTokenFromOrderedFields(campos, "Activo", true));
             Assert.Equal("", line.GetStringTokenFromOrderedFields(campos, "Nombre", false));
+            Assert.Null(line.GetDecimalTokenFromOrderedFields(campos, "Nombre", false));
+            Assert.Null(line.GetLongTokenFromOrderedFields(campos, "Nombre", false));
+            Assert.Null(line.GetBooleanTokenFromOrderedFields(campos, "Nombre", false));
             Assert.Throws<ArgumentNullException>(() => line.GetStringTokenFromOrderedFields(campos, "Nombre", true));
             Assert.Null(line.GetToken(-1));
             Assert.Throws<Exception>(() => line.GetToken(4));
@@ -63,6 +66,7 @@ namespace MileLio.Commons.Tests
             Assert.NotEqual("abc".EncryptMD5(), "abd".EncryptMD5());
             Assert.Equal("srv", StringUtils.GetItemFromConnectionString("Data Source=srv;User id=sa;", "Data Source"));
             Assert.Equal("", StringUtils.GetItemFromConnectionString("Data Source=srv;", "Password"));
+            Assert.Equal("clave", StringUtils.GetItemFromConnectionString("Data Source=srv;Password=clave", "Password"));
         }
 
         [Fact]

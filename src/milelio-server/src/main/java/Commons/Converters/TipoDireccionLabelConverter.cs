@@ -8,7 +8,7 @@ namespace MileLio.Commons
 {
     public class TipoDireccionLabelConverter : EnumLabelConverter
     {
-        public static readonly TipoDireccion[] Values = new TipoDireccion[] { TipoDireccion.ENVIO, TipoDireccion.FACTURACION };
+        public static readonly TipoDireccion[] Values = new TipoDireccion[] { TipoDireccion.FACTURACION, TipoDireccion.ENVIO };
         private static readonly string[] labels = new string[] { Enums.TipoDireccion_FACTURACION, Enums.TipoDireccion_ENVIO };
         public override String[] Labels
         {

@@ -94,11 +94,11 @@ namespace MileLio.Commons.Utils
                 return datetime;
             if (DateTime.TryParseExact(text, @"dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out datetime))
                 return datetime;
-            if (DateTime.TryParseExact(text, @"dd/MM/yyyy h:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out datetime))
+            if (DateTime.TryParseExact(text, @"dd/MM/yyyy H:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out datetime))
                 return datetime;
-            if (DateTime.TryParseExact(text, @"dd/MM/yy h:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out datetime))
+            if (DateTime.TryParseExact(text, @"dd/MM/yy H:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out datetime))
                 return datetime;
-            if (DateTime.TryParseExact(text, @"dd/M/yyyy h:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out datetime))
+            if (DateTime.TryParseExact(text, @"dd/M/yyyy H:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out datetime))
                 return datetime;
             throw new FormatException(StringUtils.FormatString("La fecha {0} debe ser en formato {1}", text, "\"dd/MM/yyyy\""));
         }
