@@ -15,7 +15,7 @@ namespace MileLio.Commons
         {
             if (value == null) return null;
             if (StringUtils.IsNullOrWhiteSpace(StringUtils.ToStringOrEmpty(value))) return null;
-            int? index;
+            int index;
             try
             {
                 index = (int)value;
@@ -24,7 +24,7 @@ namespace MileLio.Commons
             {
                 return null;
             }
-            return Labels[index.Value];
+            return Labels[index];
         }
 
         public virtual object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)

@@ -14,13 +14,13 @@ namespace MileLio.Commons.Exceptions
 
     public class PrecioNotFoundException : BusinessException 
     {
-        public PrecioNotFoundException(string nombreProducto, string coidgoSKU, string cliente)
-            : base(string.Format(global::MileLio.Commons.Properties.Messages.Precio_PrecioForClienteNotFound, nombreProducto, coidgoSKU, cliente), ExceptionType.ENTITY_NOT_FOUND)
+        public PrecioNotFoundException(string nombreProducto, string codigoSKU, string cliente)
+            : base(string.Format(global::MileLio.Commons.Properties.Messages.Precio_PrecioForClienteNotFound, nombreProducto, codigoSKU, cliente), ExceptionType.ENTITY_NOT_FOUND)
         {
             
         }
-        public PrecioNotFoundException(string nombreProducto, string coidgoSKU)
-            : base(string.Format(global::MileLio.Commons.Properties.Messages.Precios_PrecioNotFound, nombreProducto, coidgoSKU), ExceptionType.ENTITY_NOT_FOUND)
+        public PrecioNotFoundException(string nombreProducto, string codigoSKU)
+            : base(string.Format(global::MileLio.Commons.Properties.Messages.Precios_PrecioNotFound, nombreProducto, codigoSKU), ExceptionType.ENTITY_NOT_FOUND)
         {
             
         }

@@ -59,8 +59,7 @@ namespace MileLio.Commons.Utils
         {
             int currentDayOfWeek = (int)DateTime.Now.DayOfWeek;
             DateTime sunday = DateTime.Now.Subtract(TimeSpan.FromDays(currentDayOfWeek));
-            var res = new DateTime(sunday.Year, sunday.Month, sunday.Day, 0, 0, 0, 0);
-            return res;
+            return new DateTime(sunday.Year, sunday.Month, sunday.Day, 0, 0, 0, 0);
         }
         public static DateTime GetFirstDayOfCurrentMonth() { return GetFirstDayOfMonth(DateTime.Today); }
         public static DateTime GetFirstDayOfMonth(int year, int month)

@@ -23,9 +23,7 @@ namespace MileLio.Commons.Utils
                 owner = GetActiveWindow();
             msg = ReplaceNewLine(msg);
 
-            MessageBoxResult msgBoxResul = MessageBox.Show(owner, msg, caption, button, icon, result);
-
-            return msgBoxResul;
+            return MessageBox.Show(owner, msg, caption, button, icon, result);
         }
 
         /// <summary>
@@ -150,19 +148,19 @@ namespace MileLio.Commons.Utils
 
         private static MessageConfirmationResult ShowMessageConfirmation(Window owner, string msg, WaitCursorHelper waitCursor, MessageConfirmationType confirmationType, string yesButtonText = null, string noButtonText = null, string cancelButtonText = null)
         {
-            MessageConfirmation msgOK = new MessageConfirmation(msg, confirmationType, owner, yesButtonText, noButtonText, cancelButtonText);
+            MessageConfirmation msgConfirmation = new MessageConfirmation(msg, confirmationType, owner, yesButtonText, noButtonText, cancelButtonText);
             if (waitCursor == null)
             {
                 using (WaitCursorHelper waitHelper = new WaitCursorHelper(Application.Current.MainWindow))
                 {
-                    msgOK.ShowWindowDialog(waitHelper);
-                    return msgOK.Result;
+                    msgConfirmation.ShowWindowDialog(waitHelper);
+                    return msgConfirmation.Result;
                 }
             }
             else
             {
-                msgOK.ShowWindowDialog(waitCursor);
-                return msgOK.Result;
+                msgConfirmation.ShowWindowDialog(waitCursor);
+                return msgConfirmation.Result;
             }
         }
     }

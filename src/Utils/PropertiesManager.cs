@@ -190,8 +190,8 @@ namespace MileLio.Commons.Utils
     public static void ClearUserGridsLayout(Int64 userID)
     {
       Configuration configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
-      SettingElementCollection settgings = GetSettings(true, configuration);
-      IEnumerator enumerator = settgings.GetEnumerator();
+      SettingElementCollection settings = GetSettings(true, configuration);
+      IEnumerator enumerator = settings.GetEnumerator();
 
       List<SettingElement> settingElementsToDelete = new List<SettingElement>();
       String name;
@@ -203,7 +203,7 @@ namespace MileLio.Commons.Utils
           settingElementsToDelete.Add(((SettingElement)enumerator.Current));
       }
 
-      settingElementsToDelete.ForEach(x => settgings.Remove(x));
+      settingElementsToDelete.ForEach(x => settings.Remove(x));
 
       configuration.Save();
     }
@@ -242,7 +242,7 @@ namespace MileLio.Commons.Utils
             sr = File.OpenText(@"C:\MileLio_Connection_Config.txt");
             string s = null;
 
-            string _SucursalId_ = "";
+            string sucursalId = "";
 
             while ((s = sr.ReadLine()) != null)
             {
@@ -252,24 +252,24 @@ namespace MileLio.Commons.Utils
               else if (StringUtils.IsNullOrWhiteSpace(s))
                 continue;
 
-              string _key_ = s.Substring(0, s.IndexOf("="));
-              string _value_ = s.Substring(s.IndexOf("=") + 1);
+              string key = s.Substring(0, s.IndexOf("="));
+              string value = s.Substring(s.IndexOf("=") + 1);
 
-              switch (_key_)
+              switch (key)
               {
                 case "USE_CONNECTION_FILE":
-                  if (!bool.Parse(_value_))
+                  if (!bool.Parse(value))
                     return GetApplicationProperty(LOGING_SUCURSAL);
                   break;
 
                 case "SALES_LOG_SUCURSAL_ID":
-                  _SucursalId_ = _value_.Trim();
+                  sucursalId = value.Trim();
                   break;
               }
             }
 
-            if (!StringUtils.IsNullOrWhiteSpace(_SucursalId_))
-              return _SucursalId_;
+            if (!StringUtils.IsNullOrWhiteSpace(sucursalId))
+              return sucursalId;
             else
               return GetApplicationProperty(LOGING_SUCURSAL);
           }
@@ -306,7 +306,7 @@ namespace MileLio.Commons.Utils
             sr = File.OpenText(@"C:\MileLio_Connection_Config.txt");
             string s = null;
 
-            string _POSId_ = "";
+            string posId = "";
 
             while ((s = sr.ReadLine()) != null)
             {
@@ -316,24 +316,24 @@ namespace MileLio.Commons.Utils
               else if (StringUtils.IsNullOrWhiteSpace(s))
                 continue;
 
-              string _key_ = s.Substring(0, s.IndexOf("="));
-              string _value_ = s.Substring(s.IndexOf("=") + 1);
+              string key = s.Substring(0, s.IndexOf("="));
+              string value = s.Substring(s.IndexOf("=") + 1);
 
-              switch (_key_)
+              switch (key)
               {
                 case "USE_CONNECTION_FILE":
-                  if (!bool.Parse(_value_))
+                  if (!bool.Parse(value))
                     return GetApplicationProperty(LOGING_POS);
                   break;
 
                 case "SALES_LOG_POS_ID":
-                  _POSId_ = _value_.Trim();
+                  posId = value.Trim();
                   break;
               }
             }
 
-            if (!StringUtils.IsNullOrWhiteSpace(_POSId_))
-              return _POSId_;
+            if (!StringUtils.IsNullOrWhiteSpace(posId))
+              return posId;
             else
               return GetApplicationProperty(LOGING_POS);
           }
@@ -385,34 +385,34 @@ namespace MileLio.Commons.Utils
               else if (StringUtils.IsNullOrWhiteSpace(s))
                 continue;
 
-              string _key_ = s.Substring(0, s.IndexOf("="));
-              string _value_ = s.Substring(s.IndexOf("=") + 1);
+              string key = s.Substring(0, s.IndexOf("="));
+              string value = s.Substring(s.IndexOf("=") + 1);
 
-              switch (_key_)
+              switch (key)
               {
                 case "USE_CONNECTION_FILE":
-                  if (!bool.Parse(_value_))
+                  if (!bool.Parse(value))
                     return GetApplicationProperty(CONNECTION_STRING);
                   break;
 
                 case "SERVER":
-                  serverName = _value_.Trim();
+                  serverName = value.Trim();
                   break;
 
                 case "DATABASE":
-                  databaseName = _value_.Trim();
+                  databaseName = value.Trim();
                   break;
 
                 case "INTEGRATED_SECURITY":
-                  integratedSecurity = bool.Parse(_value_.Trim());
+                  integratedSecurity = bool.Parse(value.Trim());
                   break;
 
                 case "USERNAME":
-                  userName = _value_.Trim();
+                  userName = value.Trim();
                   break;
 
                 case "PASSWORD":
-                  userPassword = _value_.Trim();
+                  userPassword = value.Trim();
                   break;
               }
             }

@@ -39,9 +39,7 @@ namespace MileLio.Commons.Utils
 
     private string TransformText(string text)
     {
-      string newText = text.Replace("´", "'");
-
-      return newText;
+      return text.Replace("´", "'");
     }
   }
 }

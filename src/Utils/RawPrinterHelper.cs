@@ -29,7 +29,7 @@ namespace MileLio.Commons.Utils
     public static String FEED_LINE = ESC + "d\n";
     public static String FEED_REVERSE = ESC + "K" + (char)20; // avansa el papel 1cm aprox +/-
 
-    public static String FEED_10 = ESC + "J" + '\n';  // 10 unidades
+    public static String FEED_10 = ESC + "J" + (char)10;  // 10 unidades
     public static String FEED_15 = ESC + "J" + (char)15;  // 15 unidades
     public static String FEED_20 = ESC + "J" + (char)20;  // 20 unidades
     public static String FEED_30 = ESC + "J" + (char)30;  // 30 unidades

@@ -12,7 +12,7 @@ namespace MileLio.Commons.Utils
     public class ResourceHelper
     {
         private const string PROPERTY_KEY = "Property_";
-        private const string ENTYTY_KEY = "Entity_";
+        private const string ENTITY_KEY = "Entity_";
 
         #region Public
 
@@ -21,9 +21,9 @@ namespace MileLio.Commons.Utils
             string msg = string.Empty;
             try
             {
-                const string m_ResFile = "ExceptionsMsgs";
+                const string resFile = "ExceptionsMsgs";
 
-                ResourceManager rm = new ResourceManager("MileLio.Commons.Properties." + m_ResFile, global::System.Reflection.Assembly.Load("Commons"));
+                ResourceManager rm = new ResourceManager("MileLio.Commons.Properties." + resFile, global::System.Reflection.Assembly.Load("Commons"));
                 msg = rm.GetString(key);
             }
             catch (Exception)
@@ -43,9 +43,9 @@ namespace MileLio.Commons.Utils
             string msg = string.Empty;
             try
             {
-                const string m_ResFile = "EntitiesFields";
+                const string resFile = "EntitiesFields";
 
-                ResourceManager rm = new ResourceManager("MileLio.Commons.Properties." + m_ResFile, global::System.Reflection.Assembly.Load("Commons"));
+                ResourceManager rm = new ResourceManager("MileLio.Commons.Properties." + resFile, global::System.Reflection.Assembly.Load("Commons"));
                 msg = rm.GetString(key);
             }
             catch (Exception)
@@ -57,7 +57,7 @@ namespace MileLio.Commons.Utils
 
         public static string GetEntytyDisplayName(object entity)
         {
-            string key = ENTYTY_KEY + entity.GetType().Name;
+            string key = ENTITY_KEY + entity.GetType().Name;
             string msg = GetEntityFieldString(key);
             if (msg == null)
             {
@@ -68,7 +68,7 @@ namespace MileLio.Commons.Utils
 
         public static string GetEntytyDisplayName(string entityName)
         {
-            string key = ENTYTY_KEY + entityName;
+            string key = ENTITY_KEY + entityName;
             string msg = GetEntityFieldString(key);
             if (msg == null)
             {

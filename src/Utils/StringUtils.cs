@@ -105,9 +105,9 @@ namespace MileLio.Commons.Utils
 
             try
             {
-                var pass = (connectionStr + ";").Substring(connectionStr.IndexOf(key));
-                pass = pass.Substring(key.Length, pass.IndexOf(";") - key.Length);
-                return pass;
+                var item = (connectionStr + ";").Substring(connectionStr.IndexOf(key));
+                item = item.Substring(key.Length, item.IndexOf(";") - key.Length);
+                return item;
             }
             catch
             {
@@ -179,9 +179,9 @@ namespace MileLio.Commons.Utils
 
         public static string EncryptMD5(this string str, bool removeEscapeCharacters = true)
         {
-            System.Security.Cryptography.MD5CryptoServiceProvider x = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             System.Byte[] bs = System.Text.Encoding.ASCII.GetBytes(str);
-            bs = x.ComputeHash(bs);
+            bs = md5.ComputeHash(bs);
             string s = System.Text.Encoding.ASCII.GetString(bs);
             if (removeEscapeCharacters)
                 return RemoveEscapeCharacters(s);
@@ -542,8 +542,7 @@ namespace MileLio.Commons.Utils
             if (resultado.Length >= length)
                 return resultado;
 
-            var resultado2 = resultado.PadRight(resultado.Length + espaciosNecesarios);
-            return resultado2;
+            return resultado.PadRight(resultado.Length + espaciosNecesarios);
         }
 
         public static bool? GetBoolean(this string texto)
@@ -614,7 +613,7 @@ namespace MileLio.Commons.Utils
 
             }
 
-            return lines.ToList();
+            return lines;
         }
     }
 }

@@ -16,11 +16,11 @@ namespace System.Windows
       ControlBox.SetHasMinimizeButton(window, false);
       window.Loaded += new RoutedEventHandler(window_Loaded);
 
-      Nullable<bool> bAux = null;
+      Nullable<bool> dialogResult = null;
 
       try
       {
-        bAux = window.ShowDialog();
+        dialogResult = window.ShowDialog();
       }
       catch(Exception ex)
       {
@@ -48,7 +48,7 @@ namespace System.Windows
           waitCursor.TemporaryUnDispose();
       }
 
-      return bAux;
+      return dialogResult;
     }
 
     private static void window_Loaded(object sender, RoutedEventArgs e)

@@ -12,7 +12,7 @@ namespace MileLio.Commons.Utils
       using(FileStream fsOut = File.Create(outPathname))
       {
         ZipOutputStream zipStream = new ZipOutputStream(fsOut);
-        zipStream.SetLevel(9);
+        zipStream.SetLevel(ICSharpCode.SharpZipLib.Zip.Compression.Deflater.BEST_COMPRESSION);
 
         foreach(string s in files)
         {
