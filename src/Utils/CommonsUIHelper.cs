@@ -15,7 +15,7 @@ namespace MileLio.Commons.Utils
         if (target != null)
           return target;
 
-        DependencyObject parent = VisualTreeHelper.GetParent(obj);
+        DependencyObject parent = obj is Visual || obj is System.Windows.Media.Media3D.Visual3D ? VisualTreeHelper.GetParent(obj) : LogicalTreeHelper.GetParent(obj);
         if (parent == null && obj is FrameworkElement)
           parent = (obj as FrameworkElement).Parent;
         if (parent == null && obj is FrameworkElement)

@@ -24,7 +24,7 @@ namespace MileLio.Commons.Utils
         {
             EntityID<T> y = obj as EntityID<T>;
             if (y == null) return false;
-            return this.ID == y.ID;
+            return this.ID == y.ID && (this.ID != 0 || ReferenceEquals(this, y));
         }
 
         public override int GetHashCode()

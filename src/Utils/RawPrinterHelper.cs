@@ -229,7 +229,7 @@ namespace MileLio.Commons.Utils
         throw new ArgumentNullException("printerName");
 
       // Open the file.
-      FileStream fs = new FileStream(szFileName, FileMode.Open);
+      FileStream fs = new FileStream(szFileName, FileMode.Open, FileAccess.Read);
       // Create a BinaryReader on the file.
       BinaryReader br = new BinaryReader(fs);
       Byte[] bytes = new Byte[fs.Length];

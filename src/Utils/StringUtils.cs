@@ -179,9 +179,9 @@ namespace MileLio.Commons.Utils
 
         public static string EncryptMD5(this string str, bool removeEscapeCharacters = true)
         {
-            System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             System.Byte[] bs = System.Text.Encoding.ASCII.GetBytes(str);
-            bs = md5.ComputeHash(bs);
+            using (System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider())
+                bs = md5.ComputeHash(bs);
             string s = System.Text.Encoding.ASCII.GetString(bs);
             if (removeEscapeCharacters)
                 return RemoveEscapeCharacters(s);
@@ -421,11 +421,11 @@ namespace MileLio.Commons.Utils
             texto = texto.Replace("Ñ", "N");
             texto = texto.Replace("Ç", "C");
 
-            texto = texto.Replace("à", "A");
-            texto = texto.Replace("è", "E");
-            texto = texto.Replace("ì", "I");
-            texto = texto.Replace("ò", "O");
-            texto = texto.Replace("ù", "U");
+            texto = texto.Replace("à", "a");
+            texto = texto.Replace("è", "e");
+            texto = texto.Replace("ì", "i");
+            texto = texto.Replace("ò", "o");
+            texto = texto.Replace("ù", "u");
 
             texto = texto.Replace("À", "A");
             texto = texto.Replace("È", "E");
@@ -477,11 +477,11 @@ namespace MileLio.Commons.Utils
             texto = texto.Replace("ç", "c");
             texto = texto.Replace("Ç", "C");
 
-            texto = texto.Replace("à", "A");
-            texto = texto.Replace("è", "E");
-            texto = texto.Replace("ì", "I");
-            texto = texto.Replace("ò", "O");
-            texto = texto.Replace("ù", "U");
+            texto = texto.Replace("à", "a");
+            texto = texto.Replace("è", "e");
+            texto = texto.Replace("ì", "i");
+            texto = texto.Replace("ò", "o");
+            texto = texto.Replace("ù", "u");
 
             texto = texto.Replace("À", "A");
             texto = texto.Replace("È", "E");
@@ -599,7 +599,7 @@ namespace MileLio.Commons.Utils
 
                 foreach (string s2 in parts)
                 {
-                    if ((sbLine + s2).Length >= maxLineLength)
+                    if (sbLine.Length > 0 && (sbLine + s2).Length >= maxLineLength)
                     {
                         lines.Add(sbLine.ToString());
                         sbLine = new StringBuilder();

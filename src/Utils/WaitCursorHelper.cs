@@ -8,6 +8,7 @@ namespace MileLio.Commons.Utils
   public class WaitCursorHelper : IDisposable
   {
     System.Windows.Input.Cursor _oldCursor;
+    System.Windows.Input.Cursor _oldOverrideCursor;
     FrameworkElement window;
 
     System.Windows.Input.Cursor _WindowTempCursor;
@@ -30,6 +31,7 @@ namespace MileLio.Commons.Utils
         if (_oldCursor != Cursors.Wait)
         {
           ChangeCursor = true;
+          _oldOverrideCursor = Mouse.OverrideCursor;
           window.Cursor = Cursors.Wait;
           Mouse.OverrideCursor = Cursors.Wait;
         }
@@ -42,20 +44,22 @@ namespace MileLio.Commons.Utils
       {
         if (window != null)
           window.Cursor = _oldCursor;
-        Mouse.OverrideCursor = _oldCursor;
+        Mouse.OverrideCursor = _oldOverrideCursor;
       }
     }
 
     public void TemporaryDispose()
     {
-      _WindowTempCursor = window.Cursor;
+      if (window != null)
+        _WindowTempCursor = window.Cursor;
       _MouseTempCursor = Mouse.OverrideCursor;
       Dispose();
     }
 
     public void TemporaryUnDispose()
     {
-      window.Cursor = _WindowTempCursor;
+      if (window != null)
+        window.Cursor = _WindowTempCursor;
       Mouse.OverrideCursor = _MouseTempCursor;
     }
 

@@ -40,7 +40,7 @@ namespace System.Windows
             return null;
         }
         else
-          throw ex;
+          throw;
       }
       finally
       {

@@ -41,7 +41,8 @@ namespace MileLio.Commons.Tests
             string file = printer + ".raw";
             File.WriteAllBytes(file, new byte[] { 0x1b, 0x40, 0x00, 0xff, 0x0a });
 
-            Assert.True(RawPrinterHelper.SendFileToPrinter(printer, file));
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.True(RawPrinterHelper.SendFileToPrinter(printer, file));
             Assert.True(RawPrinterHelper.SendLineToPrinter(printer, "Linea"));
 
             Assert.Equal(new byte[] { 0x1b, 0x40, 0x00, 0xff, 0x0a, (byte)'L', (byte)'i', (byte)'n', (byte)'e', (byte)'a', 0x0a }, File.ReadAllBytes(printer));

@@ -23,6 +23,7 @@ namespace MileLio.Commons.Tests
         public void WrapsWordsIntoLinesShorterThanTheMaximum()
         {
             Assert.Equal(new List<string> { "uno dos ", "tres ", "cuatro " }, "uno dos|tres cuatro".Wrap(9, '|'));
+            Assert.Equal(new List<string> { "palabralarga ", "dos " }, "palabralarga dos".Wrap(5));
         }
 
         [Fact]
@@ -57,6 +58,8 @@ namespace MileLio.Commons.Tests
         {
             Assert.Equal("Pena Nino Aaeu", "Peña Niño Àäêü".ToUniversalCharacters());
             Assert.Equal("AEIO 'x-yc niño", "ÁÉÍÔ ´x|yç niño".ToFiscalCharacters());
+            Assert.Equal("cafe", "cafè".ToUniversalCharacters());
+            Assert.Equal("cafe", "cafè".ToFiscalCharacters());
         }
 
         [Fact]

@@ -62,6 +62,9 @@ namespace MileLio.Commons.Tests
             Assert.Equal(new EntityID<Sucursal>(7), id);
             Assert.NotEqual(new EntityID<Sucursal>(8), id);
             Assert.False(id.Equals(7L));
+            var nueva = new EntityID<Sucursal>(0);
+            Assert.Equal(nueva, nueva);
+            Assert.NotEqual(new EntityID<Sucursal>(0), nueva);
             Assert.Equal("Sucursal[7]", id.ToString());
             Assert.Throws<ArgumentNullException>(() => new EntityID<Sucursal>(null));
         }

@@ -38,7 +38,7 @@ namespace MileLio.Commons.Utils
             if (String.IsNullOrWhiteSpace(StringUtils.ToStringOrEmpty(value))) return null;
             
 
-            return value;
+            return Labels[(int)value];
         }
 
         public virtual object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
